@@ -3,6 +3,14 @@ using System;
 namespace withDHO
 {
     /// <summary>
+    /// Stat kinds; 1 to 10 index MainWindow.image16FileName and EnhancePanel's stat array, NULL is
+    /// no stat, and EnhancePanel skips BIND.
+    /// </summary>
+    public enum STATTYPE
+    {
+        NULL, VERTICALSAIL, HORIZONTALSAIL, ROWINGPOWER, TURNNINGSPEED, WAVERESIST, ARMOUR, DURABILITY, CABIN, CANNON, CONTAINER, BIND
+    }
+    /// <summary>
     /// Bonus of one stat type with a min~max range; round-trips through codes like "VE|+3~+5".
     /// </summary>
     public struct STATUS

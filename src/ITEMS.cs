@@ -186,21 +186,24 @@ namespace withDHO
 		}
 		public ImageBrush IMAGEBRUSH
 		{
-			get
+			get { return LoadBrush(this.IMAGEPATH); }
+		}
+		/// <summary>
+		/// The brush of a picture at a relative path; SKILLS and SHIPS load theirs here too.
+		/// </summary>
+		public static ImageBrush LoadBrush(string path)
+		{
+			// Opening and closing the file only checks that it can be read before the brush is
+			// built.
+			try { using (FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read)) { } }
+			catch (Exception ex)
 			{
-				// Opening and closing the file only checks that it can be read before the brush is
-				// built.
-				try { using (FileStream fs = new FileStream(this.IMAGEPATH, FileMode.Open, FileAccess.Read)) { } }
-				catch (Exception ex)
-				{
-					// On any failure the message is shown and MainWindow.nullbrush48 is returned.
-					// Each read of this property repeats the check and builds a new brush.
-					MessageBox.Show(ex.Message);
-					return MainWindow.nullbrush48;
-				}
-				return new ImageBrush(new BitmapImage(new Uri(this.IMAGEPATH, UriKind.Relative)));
-
+				// On any failure the message is shown and MainWindow.nullbrush48 is returned.
+				// Each read of a brush repeats the check and builds a new brush.
+				MessageBox.Show(ex.Message);
+				return MainWindow.nullbrush48;
 			}
+			return new ImageBrush(new BitmapImage(new Uri(path, UriKind.Relative)));
 		}
 
 		#endregion

@@ -30,10 +30,10 @@ namespace withDHO
         {
             set
             {
-                // A NONE status changes nothing, so the old picture and text stay. Any other
+                // A NULL status changes nothing, so the old picture and text stay. Any other
                 // type's integer value indexes MainWindow.image16FileName, so that array needs an
-                // entry for each type other than NONE.
-                if (value.Type!=STATUS.NONE)
+                // entry for each type other than NULL.
+                if (value.Type!=STATTYPE.NULL)
                 {
                     this.imageRect.Fill =
                         new ImageBrush(new BitmapImage(new Uri("images/"+MainWindow.image16FileName[(int)value.Type],UriKind.Relative)));

@@ -213,19 +213,19 @@ namespace withDHO
 				int tn = 0;
 				STATUS s; 
 
-				if ((s = STATUS.ToStatus(STATUS1)).Type != STATUS.TYPE.NULL)
+				if ((s = STATUS.ToStatus(STATUS1)).Type != STATTYPE.NULL)
 				{
 					ts[tn] = STATUS.ToStatus(STATUS1);
 					tn++;
 				}
 
-				if ((s = STATUS.ToStatus(STATUS2)).Type != STATUS.TYPE.NULL)
+				if ((s = STATUS.ToStatus(STATUS2)).Type != STATTYPE.NULL)
 				{
 					ts[tn] = STATUS.ToStatus(STATUS2);
 					tn++;
 				}
 
-				if ((s = STATUS.ToStatus(STATUS3)).Type != STATUS.TYPE.NULL)
+				if ((s = STATUS.ToStatus(STATUS3)).Type != STATTYPE.NULL)
 				{
 					ts[tn] = STATUS.ToStatus(STATUS3);
 					tn++;

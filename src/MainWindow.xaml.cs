@@ -144,7 +144,9 @@ namespace withDHO
             int p = 0;
             foreach (EnhancePanel w in this.enhanceStack.Children)
             {
-                if (jblist != null)
+                // Skills are matched only on panels whose four slots are filled, as in
+                // EnhancePanel.Update.
+                if (jblist != null && w.Sail != null && w.Cannon != null && w.ItemA != null && w.ItemB != null)
                 {
                     for (int i = 0; i < jblist.Length; i++)
                     {
@@ -212,7 +214,7 @@ namespace withDHO
                     // Panels are visited in order and each match overwrites the last, so the
                     // material from the last panel carrying one wins. ItemA is checked before
                     // ItemB.
-                    if (SHIPS.GetMaterial(w.ItemA.ID) != null)
+                    if (w.ItemA != null && SHIPS.GetMaterial(w.ItemA.ID) != null)
                     {
                         this.expectMaterial.Text = SHIPS.materials[(int)SHIPS.GetMaterial(w.ItemA.ID)];
                         this.expectMaterial.Fill = w.ItemA.IMAGEBRUSH;
@@ -220,7 +222,7 @@ namespace withDHO
                         seleced.HORIZONTALSAIL = shipList.selected.ADJUSTED_HORIZONTALSAIL(SHIPS.GetMaterial(w.ItemA.ID).Value);
                         seleced.DURABILITY = shipList.selected.ADJUSTED_DURABILITY(SHIPS.GetMaterial(w.ItemA.ID).Value);
                     }
-                    else if (SHIPS.GetMaterial(w.ItemB.ID) != null)
+                    else if (w.ItemB != null && SHIPS.GetMaterial(w.ItemB.ID) != null)
                     {
                         this.expectMaterial.Text = SHIPS.materials[(int)SHIPS.GetMaterial(w.ItemB.ID)];
                         this.expectMaterial.Fill = w.ItemB.IMAGEBRUSH;

@@ -111,7 +111,7 @@ namespace withDHO
             {
                 for (int i = 0; i < qqq.Length; i++)
                 {
-                    if (qqq[i].Type != STATUS.StatType.NULL)
+                    if (qqq[i].Type != STATTYPE.NULL)
                     {
                         ImageFrame16 ifr = new ImageFrame16();
                         ifr.Stat = qqq[i];

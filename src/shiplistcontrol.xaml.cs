@@ -152,10 +152,9 @@ namespace withDHO {
             if (this.listNav.SelectedItems.Count == 1) {
                 RoutedEventArgs result = new RoutedEventArgs(MainWindow.ShipChangedEvent, this.selected);
                 this.RaiseEvent(result);
+                this.selected.TURNNINGSPEED = int.Parse(this.turnningspeedFrame.Text);
                 this.Visibility = System.Windows.Visibility.Hidden;
             }
-            
-            this.selected.TURNNINGSPEED = int.Parse(this.turnningspeedFrame.Text);
         }
         
         public int GetCargoRate() {

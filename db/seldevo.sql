@@ -1,0 +1,111 @@
+-- Database of withDHO on SQL Server: schema seldevo with the six tables as the entity classes map
+-- them, and a few sample rows. Run in a new database named seldevo, e.g.
+--   sqlcmd -S localhost -Q "CREATE DATABASE seldevo"
+--   sqlcmd -S localhost -d seldevo -f 65001 -i db\seldevo.sql
+CREATE SCHEMA seldevo;
+GO
+
+CREATE TABLE seldevo.ITEMS (
+    ID          BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    IMAGECODE   NVARCHAR(8) NOT NULL,
+    TYPE        NTEXT NOT NULL,
+    NAME        NTEXT NOT NULL,
+    DESCRIPTION NTEXT NOT NULL
+);
+
+CREATE TABLE seldevo.JBITEMS (
+    ID      BIGINT NOT NULL PRIMARY KEY,
+    TYPE    NCHAR(10) NOT NULL,
+    STATUS1 NCHAR(10) NULL,
+    STATUS2 NCHAR(10) NULL,
+    STATUS3 NCHAR(10) NULL,
+    CONSTRAINT FK_ITEMS_JBITEMS FOREIGN KEY (ID) REFERENCES seldevo.ITEMS (ID)
+);
+
+CREATE TABLE seldevo.SKILLS (
+    ID          BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    IMAGECODE   NVARCHAR(8) NOT NULL,
+    NAME        NTEXT NOT NULL,
+    DESCRIPTION NTEXT NOT NULL
+);
+
+CREATE TABLE seldevo.SHIPS (
+    ID             BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    NAME           NTEXT NOT NULL,
+    DESCRIPTION    NTEXT NOT NULL,
+    IMAGECODE      NVARCHAR(8) NOT NULL,
+    NEEDLEVEL      NCHAR(10) NOT NULL,
+    TYPE           INT NOT NULL,
+    ENHANCE        INT NOT NULL,
+    REENHANCE      INT NOT NULL,
+    VERTICALSAIL   INT NOT NULL,
+    HORIZONTALSAIL INT NOT NULL,
+    ROWINGPOWER    INT NOT NULL,
+    TURNNINGSPEED  INT NOT NULL,
+    WAVERESIST     INT NOT NULL,
+    ARMOUR         INT NOT NULL,
+    DURABILITY     INT NOT NULL,
+    CABINSIZE      INT NOT NULL,
+    NEEDCABIN      INT NOT NULL,
+    CANNONSIZE     INT NOT NULL,
+    CONTAINERSIZE  INT NOT NULL,
+    BUILDTYPE      NVARCHAR(50) NOT NULL
+);
+
+CREATE TABLE seldevo.JBSKILLS (
+    ID         BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SKILLCODE  BIGINT NOT NULL,
+    SHIPCODE   BIGINT NOT NULL,
+    SAILITEM   BIGINT NOT NULL,
+    CANNONITEM BIGINT NOT NULL,
+    ITEM1ITEM  BIGINT NOT NULL,
+    ITEM2ITEM  BIGINT NOT NULL,
+    CONSTRAINT FK_SKILLS_JBSKILLS FOREIGN KEY (SKILLCODE) REFERENCES seldevo.SKILLS (ID),
+    CONSTRAINT FK_SHIPS_JBSKILLS FOREIGN KEY (SHIPCODE) REFERENCES seldevo.SHIPS (ID)
+);
+
+CREATE TABLE seldevo.SHIPSTYLES (
+    SHIPCODE  BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    STYLE     CHAR(1) NOT NULL,
+    RECOMMAND BIT NOT NULL
+);
+GO
+
+-- Sample rows. Stat codes as STATUS writes them; an equipment piece with STATUS1 MATERIAL builds
+-- the ship of the material numbered in STATUS2, counted from 1.
+INSERT INTO seldevo.ITEMS (IMAGECODE, TYPE, NAME, DESCRIPTION) VALUES
+    (N'A1', N'SAIL', N'삼각돛', N'세로돛과 가로돛을 올린다.'),
+    (N'A1', N'CANNON', N'개량 포문', N'포문을 늘린다.'),
+    (N'A1', N'ITEM', N'선수상', N'파도에 강해진다.'),
+    (N'A1', N'ITEM', N'장갑판', N'장갑과 내구를 올린다.'),
+    (N'A1', N'ITEM', N'삼나무 자재', N'배를 삼나무로 다시 짓는다.'),
+    (N'A1', N'SHIPBODY', N'강화 선체', N'내구를 크게 올린다.');
+
+INSERT INTO seldevo.JBITEMS (ID, TYPE, STATUS1, STATUS2, STATUS3) VALUES
+    (1, N'SAIL', N'VE|+3~+5', N'HO|+2~+4', NULL),
+    (2, N'CANNON', N'CN|+2~+4', NULL, NULL),
+    (3, N'ITEM', N'WA|+1~+2', NULL, NULL),
+    (4, N'ITEM', N'AR|+1~+3', N'DU|+5~+10', NULL),
+    (5, N'ITEM', N'MATERIAL', N'4', NULL),
+    (6, N'SHIPBODY', N'DU|+10~+20', NULL, NULL);
+
+INSERT INTO seldevo.SKILLS (IMAGECODE, NAME, DESCRIPTION) VALUES
+    (N'A1', N'급선회', N'잠시 선회가 빨라진다.'),
+    (N'A1', N'일제 포격', N'모든 포문이 한 번에 쏜다.');
+
+INSERT INTO seldevo.SHIPS (NAME, DESCRIPTION, IMAGECODE, NEEDLEVEL, TYPE, ENHANCE, REENHANCE,
+    VERTICALSAIL, HORIZONTALSAIL, ROWINGPOWER, TURNNINGSPEED, WAVERESIST, ARMOUR, DURABILITY,
+    CABINSIZE, NEEDCABIN, CANNONSIZE, CONTAINERSIZE, BUILDTYPE) VALUES
+    (N'캐러벨', N'가볍고 빠른 탐험선.', N'A1', N'12', 2, 5, 2, 40, 30, 6, 12, 5, 3, 160, 30, 12, 10, 80, N''),
+    (N'갤리온', N'크고 튼튼한 교역선.', N'A1', N'25', 3, 6, 3, 55, 45, 0, 8, 6, 5, 240, 60, 25, 20, 300, N'S3');
+
+INSERT INTO seldevo.JBSKILLS (SKILLCODE, SHIPCODE, SAILITEM, CANNONITEM, ITEM1ITEM, ITEM2ITEM) VALUES
+    (1, 1, 0, 0, 0, 0),
+    (2, 2, 1, 2, 3, 4);
+
+SET IDENTITY_INSERT seldevo.SHIPSTYLES ON;
+INSERT INTO seldevo.SHIPSTYLES (SHIPCODE, STYLE, RECOMMAND) VALUES
+    (1, 'A', 1),
+    (2, 'T', 0);
+SET IDENTITY_INSERT seldevo.SHIPSTYLES OFF;
+GO
