@@ -540,7 +540,7 @@ namespace withDHO
 
 		/// <summary>
 		/// Turning speed at a cargo rate in percent of the base capacity: each percent over 100
-		/// takes a percent of it, each percent under adds one, and it never falls below 0.
+		/// takes a percent of it away, each percent under adds a percent, and it stays at 0 or more.
 		/// </summary>
 		public static int GetTurnSpeed(int turnspeed, int cargoRate)
 		{
