@@ -114,18 +114,6 @@ namespace withDHO
             MaxValueColor(ref expectAverage.cabinFrame              , average[7] , type * 8);
             MaxValueColor(ref expectAverage.cannonFrame             , average[8] , type * 8);
 
-            // The expected stat is the ship's adjusted base plus the average gain in
-            // expectAverage. double.Parse throws if that text is not a number.
-            this.expectStatus.VerticalSail = string.Format("{0}", seleced.VERTICALSAIL + double.Parse(expectAverage.VerticalSail));
-            this.expectStatus.HorizontalSail = string.Format("{0}", seleced.HORIZONTALSAIL + double.Parse(expectAverage.HorizontalSail));
-            this.expectStatus.RowingPower = string.Format("{0}", seleced.ROWINGPOWER + double.Parse(expectAverage.RowingPower));
-            this.expectStatus.TurnningSpeed = string.Format("{0}", seleced.TURNNINGSPEED + double.Parse(expectAverage.TurnningSpeed));
-            this.expectStatus.WaveResist = string.Format("{0}", seleced.WAVERESIST + double.Parse(expectAverage.WaveResist));
-            this.expectStatus.Armour = string.Format("{0}", seleced.ARMOUR + double.Parse(expectAverage.Armour));
-            this.expectStatus.Durability = string.Format("{0}", seleced.DURABILITY + double.Parse(expectAverage.Durability));
-            this.expectStatus.Cabin = string.Format("{0}", seleced.CABINSIZE + double.Parse(expectAverage.Cabin));
-            this.expectStatus.Cannon = string.Format("{0}", seleced.CANNONSIZE + double.Parse(expectAverage.Cannon));
-            this.expectStatus.Container = string.Format("{0}", seleced.CONTAINERSIZE + double.Parse(expectAverage.Container));
             #region SkillName
             // Cleared first so a skill from an earlier choice does not linger when nothing matches
             // now.
@@ -138,6 +126,9 @@ namespace withDHO
             material = (SHIPS.MATERIAL)(lbi.Tag);
             // The build material is shown until a step's equipment overrides it below.
             expectMaterial.Text = SHIPS.materials[(int)material];
+            seleced.VERTICALSAIL = shipList.selected.ADJUSTED_VERTICALSAIL(material);
+            seleced.HORIZONTALSAIL = shipList.selected.ADJUSTED_HORIZONTALSAIL(material);
+            seleced.DURABILITY = shipList.selected.ADJUSTED_DURABILITY(material);
             #region 강화스텟
             // Counts the filled skill slots across all panels. At most two skills are shown, and
             // the second must differ in name from the first.
@@ -233,6 +224,18 @@ namespace withDHO
                 }
             }
             #endregion
+            // The expected stat is the ship's adjusted base plus the average gain in
+            // expectAverage. double.Parse throws if that text is not a number.
+            this.expectStatus.VerticalSail = string.Format("{0}", seleced.VERTICALSAIL + double.Parse(expectAverage.VerticalSail));
+            this.expectStatus.HorizontalSail = string.Format("{0}", seleced.HORIZONTALSAIL + double.Parse(expectAverage.HorizontalSail));
+            this.expectStatus.RowingPower = string.Format("{0}", seleced.ROWINGPOWER + double.Parse(expectAverage.RowingPower));
+            this.expectStatus.TurnningSpeed = string.Format("{0}", seleced.TURNNINGSPEED + double.Parse(expectAverage.TurnningSpeed));
+            this.expectStatus.WaveResist = string.Format("{0}", seleced.WAVERESIST + double.Parse(expectAverage.WaveResist));
+            this.expectStatus.Armour = string.Format("{0}", seleced.ARMOUR + double.Parse(expectAverage.Armour));
+            this.expectStatus.Durability = string.Format("{0}", seleced.DURABILITY + double.Parse(expectAverage.Durability));
+            this.expectStatus.Cabin = string.Format("{0}", seleced.CABINSIZE + double.Parse(expectAverage.Cabin));
+            this.expectStatus.Cannon = string.Format("{0}", seleced.CANNONSIZE + double.Parse(expectAverage.Cannon));
+            this.expectStatus.Container = string.Format("{0}", seleced.CONTAINERSIZE + double.Parse(expectAverage.Container));
         }
     }
 }

@@ -227,7 +227,7 @@ namespace withDHO {
         }
         
         public void CargoChanged() {
-            this.turnningspeedFrame.Text = SHIPS.GetTurnSpeed(this.selected.TURNNINGSPEED, this.cargoControl.GetCargoRate()).ToString();
+            this.turnningspeedFrame.Text = this.selected.ADJUSTED_TURNNINGSPEED(this.cargoControl.GetCargoRate()).ToString();
         }
         
         public void MaterialChanged(SHIPS.MATERIAL mat) {
