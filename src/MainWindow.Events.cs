@@ -233,11 +233,13 @@ namespace withDHO
 
         private void skilllistButton_Click(object sender, RoutedEventArgs e)
         {
-            // One skill window is created and reused. It is filled only once a ship has been
-            // picked, since nameEdit.Tag is set in MainWindow_ShipChanged.
+            // One skill window is reused while it is open, and created again after it was closed.
+            // It is filled only once a ship has been picked, since nameEdit.Tag is set in
+            // MainWindow_ShipChanged.
             if (skwindow == null)
             {
                 skwindow = new ShipSkillWindow();
+                skwindow.Closed += new EventHandler(skwindow_Closed);
                 skwindow.Show();
             }
             if (nameEdit.Tag != null)
@@ -246,6 +248,11 @@ namespace withDHO
                 skwindow.WindowStyle = WindowStyle.ToolWindow;
                 skwindow.Activate();
             }
+        }
+
+        private void skwindow_Closed(object sender, EventArgs e)
+        {
+            skwindow = null;
         }
     }
 }
