@@ -75,7 +75,7 @@ namespace withDHO
                     stat[i].Minimum += ep.stat[i + 1].Minimum;
                     // This is refreshed for every panel, so the averages kept are the midpoints
                     // after the last panel. Maximum 8 and Minimum 4 give 6.
-                    average[i] = (stat[i].Maximum + stat[i].Minimum) / 2;
+                    average[i] = (stat[i].Maximum + stat[i].Minimum) / 2d;
                 }
             }
             // Maximum
@@ -90,6 +90,7 @@ namespace withDHO
             CompareValueColor(ref expectMaximum.durabilityFrame     , stat[6].Maximum, (type * 40) + 50);
             CompareValueColor(ref expectMaximum.cabinFrame          , stat[7].Maximum, type * 8);
             CompareValueColor(ref expectMaximum.cannonFrame         , stat[8].Maximum, type * 8);
+            CompareValueColor(ref expectMaximum.containerFrame      , stat[9].Maximum, (type * 8) + 1);
             // Minimum
             CompareValueColor(ref expectMinimum.containerFrame      , stat[9].Minimum, (type * 8) + 1);
             CompareValueColor(ref expectMinimum.verticalsailFrame   , stat[0].Minimum, (type * 20) + 10);

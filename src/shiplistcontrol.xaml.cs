@@ -305,7 +305,9 @@ namespace withDHO {
         
         private void buildList_EditValueChanged(object sender, DevExpress.Xpf.Editors.EditValueChangedEventArgs e) {
             ListBoxEditItem selected = this.buildList.SelectedItem as ListBoxEditItem;
-            this.MaterialChanged((SHIPS.MATERIAL)selected.Tag);
+            if (selected != null) {
+                this.MaterialChanged((SHIPS.MATERIAL)selected.Tag);
+            }
         }
         
         /// <summary>

@@ -47,8 +47,8 @@ namespace DevExpress.Xpf.Editors
     }
 
     /// <summary>
-    /// A list whose edit value is its selected item. Emptying the list keeps the last edit value,
-    /// so only the choice of an item raises EditValueChanged.
+    /// A list whose edit value is its selected item. Every change of it raises EditValueChanged,
+    /// also the change to no item when the list is emptied.
     /// </summary>
     public class ListBoxEdit : ListBox
     {
@@ -57,7 +57,7 @@ namespace DevExpress.Xpf.Editors
         protected override void OnSelectionChanged(SelectionChangedEventArgs e)
         {
             base.OnSelectionChanged(e);
-            if (SelectedItem != null && EditValueChanged != null)
+            if (EditValueChanged != null)
                 EditValueChanged(this, new EditValueChangedEventArgs());
         }
     }
