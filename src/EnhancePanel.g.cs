@@ -75,7 +75,7 @@ namespace withDHO {
         
         private bool _contentLoaded;
 
-        public EnhancePanel(JBSKILLS[] ar) {
+        public EnhancePanel(JBSKILLS[] jblist) {
             this.InitializeComponent();
 
             stat = new STATUS[11];
@@ -90,7 +90,7 @@ namespace withDHO {
             this.itemBFrame.Item = null;
             this.shipbodyFrame.Item = null;
             this.Margin = new Thickness(0d);
-            this.jbs = ar;
+            this.jbs = jblist;
         }
         
         public string Text {

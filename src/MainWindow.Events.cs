@@ -28,14 +28,14 @@ namespace withDHO
         {
             // JBClick must be raised from an EnhancePanel, since the source is cast without a
             // check.
-            EnhancePanel santa = (EnhancePanel)e.Source;
+            EnhancePanel panel = (EnhancePanel)e.Source;
 
             selectpanel.Visibility = Visibility.Visible;
 
             // The step label and frame name are kept for the later JBItemChange or JBItemDelete,
             // which find the step by its label.
-            this.selectedpanel = santa.Text;
-            this.selectedItem = santa.selected;
+            this.selectedpanel = panel.Text;
+            this.selectedItem = panel.selected;
             switch (selectedItem)
             {
                 #region case 돛
@@ -77,26 +77,26 @@ namespace withDHO
         /// </summary>
         private void MainWindow_JBItemChange(object sender, RoutedEventArgs e)
         {
-            foreach (EnhancePanel santa in this.enhanceStack.Children)
+            foreach (EnhancePanel panel in this.enhanceStack.Children)
             {
-                if (santa.Text == this.selectedpanel)
+                if (panel.Text == this.selectedpanel)
                 {
-                    switch (santa.selected.Trim())
+                    switch (panel.selected.Trim())
                     {
                         case ("sailFrame"):
-                            santa.Sail = this.selectpanel.SelectedItem;
+                            panel.Sail = this.selectpanel.SelectedItem;
                             break;
                         case ("cannonFrame"):
-                            santa.Cannon = this.selectpanel.SelectedItem;
+                            panel.Cannon = this.selectpanel.SelectedItem;
                             break;
                         case ("itemAFrame"):
-                            santa.ItemA = this.selectpanel.SelectedItem;
+                            panel.ItemA = this.selectpanel.SelectedItem;
                             break;
                         case ("itemBFrame"):
-                            santa.ItemB = this.selectpanel.SelectedItem;
+                            panel.ItemB = this.selectpanel.SelectedItem;
                             break;
                         case ("shipbodyFrame"):
-                            santa.ShipBody = this.selectpanel.SelectedItem;
+                            panel.ShipBody = this.selectpanel.SelectedItem;
                             break;
                         default:
                             this.selectpanel.Text = "오류";
@@ -112,26 +112,26 @@ namespace withDHO
         /// </summary>
         private void MainWindow_JBItemDelete(object sender, RoutedEventArgs e)
         {
-            foreach (EnhancePanel santa in this.enhanceStack.Children)
+            foreach (EnhancePanel panel in this.enhanceStack.Children)
             {
-                if (santa.Text == this.selectedpanel)
+                if (panel.Text == this.selectedpanel)
                 {
                     switch (this.selectedItem)
                     {
                         case ("sailFrame"):
-                            santa.Sail = null;
+                            panel.Sail = null;
                             break;
                         case ("cannonFrame"):
-                            santa.Cannon = null;
+                            panel.Cannon = null;
                             break;
                         case ("itemAFrame"):
-                            santa.ItemA = null;
+                            panel.ItemA = null;
                             break;
                         case ("itemBFrame"):
-                            santa.ItemB = null;
+                            panel.ItemB = null;
                             break;
                         case ("shipbodyFrame"):
-                            santa.ShipBody = null;
+                            panel.ShipBody = null;
                             break;
                         default:
                             this.selectpanel.Text = "오류";
@@ -190,27 +190,27 @@ namespace withDHO
             for (int i = 1; i < this.shipList.selected.ENHANCE + 1; i++)
             {
                 // 배 강화배치
-                EnhancePanel santa = new EnhancePanel(jblist);
-                santa.Text = i.ToString();
+                EnhancePanel panel = new EnhancePanel(jblist);
+                panel.Text = i.ToString();
                 // The hull frame appears only on step 1, and only when the build list index is
                 // above 16.
                 if (i == 1 && this.shipList.buildList.SelectedIndex > 16)
                 {
-                    santa.shipbodyFrame.Visibility = Visibility.Visible;
+                    panel.shipbodyFrame.Visibility = Visibility.Visible;
                 }
                 else
                 {
-                    santa.shipbodyFrame.Visibility = Visibility.Collapsed;
+                    panel.shipbodyFrame.Visibility = Visibility.Collapsed;
                 }
-                this.enhanceStack.Children.Add(santa);
+                this.enhanceStack.Children.Add(panel);
             }
             for (int i = shipList.selected.ENHANCE + 1; i < this.shipList.selected.REENHANCE + this.shipList.selected.ENHANCE + 1; i++)
             {
                 // 재련
-                EnhancePanel santa = new EnhancePanel(jblist);
-                santa.Text = string.Format("+{0}", i);
-                santa.shipbodyFrame.Visibility = Visibility.Collapsed;
-                this.enhanceStack.Children.Add(santa);
+                EnhancePanel panel = new EnhancePanel(jblist);
+                panel.Text = string.Format("+{0}", i);
+                panel.shipbodyFrame.Visibility = Visibility.Collapsed;
+                this.enhanceStack.Children.Add(panel);
             }
             #endregion
             #region 기본

@@ -66,13 +66,13 @@ namespace withDHO
 
             double[] average = new double[10];
 
-            foreach (EnhancePanel ep in this.enhanceStack.Children)
+            foreach (EnhancePanel panel in this.enhanceStack.Children)
             {
                 // A panel's stat array is offset by one: its entry i + 1 feeds total i.
                 for (int i = 0; i < stat.Length; i++)
                 {
-                    stat[i].Maximum += ep.stat[i + 1].Maximum;
-                    stat[i].Minimum += ep.stat[i + 1].Minimum;
+                    stat[i].Maximum += panel.stat[i + 1].Maximum;
+                    stat[i].Minimum += panel.stat[i + 1].Minimum;
                     // This is refreshed for every panel, so the averages kept are the midpoints
                     // after the last panel. Maximum 8 and Minimum 4 give 6.
                     average[i] = (stat[i].Maximum + stat[i].Minimum) / 2d;
@@ -134,18 +134,18 @@ namespace withDHO
             // Counts the filled skill slots across all panels. At most two skills are shown, and
             // the second must differ in name from the first.
             int p = 0;
-            foreach (EnhancePanel w in this.enhanceStack.Children)
+            foreach (EnhancePanel panel in this.enhanceStack.Children)
             {
                 // Skills are matched only on panels whose four slots are filled, as in
                 // EnhancePanel.Update.
-                if (jblist != null && w.Sail != null && w.Cannon != null && w.ItemA != null && w.ItemB != null)
+                if (jblist != null && panel.Sail != null && panel.Cannon != null && panel.ItemA != null && panel.ItemB != null)
                 {
                     for (int i = 0; i < jblist.Length; i++)
                     {
                         if ( // 기본 조건은 돛이나 포문이 없는 경우거나 돛이 같은거/포문이 같은거
-                            (jblist[i].SAILITEM == 0 || jblist[i].SAILITEM == w.Sail.ID)
+                            (jblist[i].SAILITEM == 0 || jblist[i].SAILITEM == panel.Sail.ID)
                             &&
-                            (jblist[i].CANNONITEM == 0 || jblist[i].CANNONITEM == w.Cannon.ID)
+                            (jblist[i].CANNONITEM == 0 || jblist[i].CANNONITEM == panel.Cannon.ID)
                             )
                         {
                             #region 참가능 경우
@@ -155,8 +155,8 @@ namespace withDHO
                             {
                                 if (
                                     jblist[i].ITEM1ITEM == 0 ||
-                                    jblist[i].ITEM1ITEM == w.ItemA.ID ||
-                                    jblist[i].ITEM1ITEM == w.ItemB.ID
+                                    jblist[i].ITEM1ITEM == panel.ItemA.ID ||
+                                    jblist[i].ITEM1ITEM == panel.ItemB.ID
                                     )
                                 {
                                     if (p == 0)
@@ -179,8 +179,8 @@ namespace withDHO
                                 // equal ITEM1ITEM unless that is zero. Swapping the two equipment
                                 // slots breaks the match.
                                 if (
-                                    (jblist[i].ITEM1ITEM == 0 || jblist[i].ITEM1ITEM == w.ItemA.ID) &&
-                                    jblist[i].ITEM2ITEM == w.ItemB.ID
+                                    (jblist[i].ITEM1ITEM == 0 || jblist[i].ITEM1ITEM == panel.ItemA.ID) &&
+                                    jblist[i].ITEM2ITEM == panel.ItemB.ID
                                     )
                                 {
                                     if (p == 0)
@@ -206,21 +206,21 @@ namespace withDHO
                     // Panels are visited in order and each match overwrites the last, so the
                     // material from the last panel carrying one wins. ItemA is checked before
                     // ItemB.
-                    if (w.ItemA != null && SHIPS.GetMaterial(w.ItemA.ID) != null)
+                    if (panel.ItemA != null && SHIPS.GetMaterial(panel.ItemA.ID) != null)
                     {
-                        this.expectMaterial.Text = SHIPS.materials[(int)SHIPS.GetMaterial(w.ItemA.ID)];
-                        this.expectMaterial.Fill = w.ItemA.IMAGEBRUSH;
-                        seleced.VERTICALSAIL = shipList.selected.ADJUSTED_VERTICALSAIL(SHIPS.GetMaterial(w.ItemA.ID).Value);
-                        seleced.HORIZONTALSAIL = shipList.selected.ADJUSTED_HORIZONTALSAIL(SHIPS.GetMaterial(w.ItemA.ID).Value);
-                        seleced.DURABILITY = shipList.selected.ADJUSTED_DURABILITY(SHIPS.GetMaterial(w.ItemA.ID).Value);
+                        this.expectMaterial.Text = SHIPS.materials[(int)SHIPS.GetMaterial(panel.ItemA.ID)];
+                        this.expectMaterial.Fill = panel.ItemA.IMAGEBRUSH;
+                        seleced.VERTICALSAIL = shipList.selected.ADJUSTED_VERTICALSAIL(SHIPS.GetMaterial(panel.ItemA.ID).Value);
+                        seleced.HORIZONTALSAIL = shipList.selected.ADJUSTED_HORIZONTALSAIL(SHIPS.GetMaterial(panel.ItemA.ID).Value);
+                        seleced.DURABILITY = shipList.selected.ADJUSTED_DURABILITY(SHIPS.GetMaterial(panel.ItemA.ID).Value);
                     }
-                    else if (w.ItemB != null && SHIPS.GetMaterial(w.ItemB.ID) != null)
+                    else if (panel.ItemB != null && SHIPS.GetMaterial(panel.ItemB.ID) != null)
                     {
-                        this.expectMaterial.Text = SHIPS.materials[(int)SHIPS.GetMaterial(w.ItemB.ID)];
-                        this.expectMaterial.Fill = w.ItemB.IMAGEBRUSH;
-                        seleced.VERTICALSAIL = shipList.selected.ADJUSTED_VERTICALSAIL(SHIPS.GetMaterial(w.ItemB.ID).Value);
-                        seleced.HORIZONTALSAIL = shipList.selected.ADJUSTED_HORIZONTALSAIL(SHIPS.GetMaterial(w.ItemB.ID).Value);
-                        seleced.DURABILITY = shipList.selected.ADJUSTED_DURABILITY(SHIPS.GetMaterial(w.ItemB.ID).Value);
+                        this.expectMaterial.Text = SHIPS.materials[(int)SHIPS.GetMaterial(panel.ItemB.ID)];
+                        this.expectMaterial.Fill = panel.ItemB.IMAGEBRUSH;
+                        seleced.VERTICALSAIL = shipList.selected.ADJUSTED_VERTICALSAIL(SHIPS.GetMaterial(panel.ItemB.ID).Value);
+                        seleced.HORIZONTALSAIL = shipList.selected.ADJUSTED_HORIZONTALSAIL(SHIPS.GetMaterial(panel.ItemB.ID).Value);
+                        seleced.DURABILITY = shipList.selected.ADJUSTED_DURABILITY(SHIPS.GetMaterial(panel.ItemB.ID).Value);
                     }
                 }
             }

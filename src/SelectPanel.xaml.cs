@@ -102,19 +102,18 @@ namespace withDHO
             jbitem = e.Item.Tag as JBITEMS;
             textName.Text = jbitem.NAME;
             textDescription.Text = jbitem.DESCRIPTION;
-            ImageBrush qwe = jbitem.IMAGEBRUSH;
-            imageRect.Fill = qwe;
+            imageRect.Fill = jbitem.IMAGEBRUSH;
             // Cleared first so stats from the previous selection do not pile up.
             statStack.Children.Clear();
-            STATUS[] qqq = jbitem.GETSTATUS;
-            if (qqq != null)
+            STATUS[] statuses = jbitem.GETSTATUS;
+            if (statuses != null)
             {
-                for (int i = 0; i < qqq.Length; i++)
+                for (int i = 0; i < statuses.Length; i++)
                 {
-                    if (qqq[i].Type != STATTYPE.NULL)
+                    if (statuses[i].Type != STATTYPE.NULL)
                     {
                         ImageFrame16 ifr = new ImageFrame16();
-                        ifr.Stat = qqq[i];
+                        ifr.Stat = statuses[i];
                         ifr.Width = 120;
                         ifr.Foreground = new SolidColorBrush(Colors.Gray);
                         statStack.Children.Add(ifr);

@@ -106,34 +106,34 @@ namespace withDHO {
             Table<SHIPSTYLES> styles = MainWindow.GetSQLDC().SHIPSTYLES;
             
             foreach (var item in this.shiplist) {
-                NavBarItem temp = new NavBarItem();
-                temp.Content = item.NAME.Trim();
-                temp.Tag = item.ID.ToString();
-                this.allNavGroup.Items.Add(temp);
+                NavBarItem allItem = new NavBarItem();
+                allItem.Content = item.NAME.Trim();
+                allItem.Tag = item.ID.ToString();
+                this.allNavGroup.Items.Add(allItem);
                 
                 foreach (var style in styles) {
                     if (style.SHIPCODE == item.ID) {
-                        NavBarItem itemQ = new NavBarItem();
-                        itemQ.Content = item.NAME.Trim();
-                        itemQ.Tag = item.ID.ToString();
+                        NavBarItem styleItem = new NavBarItem();
+                        styleItem.Content = item.NAME.Trim();
+                        styleItem.Tag = item.ID.ToString();
                         
                         switch (style.STYLE) {
                             case 'A': 
-                                this.adventureNavGroup.Items.Add(itemQ);
+                                this.adventureNavGroup.Items.Add(styleItem);
                                 break;
                             case 'T': 
-                                this.tradeNavGroup.Items.Add(itemQ);
+                                this.tradeNavGroup.Items.Add(styleItem);
                                 break;
                             case 'B': 
-                                this.battleNavGroup.Items.Add(itemQ);
+                                this.battleNavGroup.Items.Add(styleItem);
                                 break;
                         }
                         
                         if (style.RECOMMAND) {
-                            NavBarItem itemEx = new NavBarItem();
-                            itemEx.Content = item.NAME.Trim();
-                            itemEx.Tag = item.ID.ToString();
-                            this.recommandNavGroup.Items.Add(itemEx);
+                            NavBarItem recommandItem = new NavBarItem();
+                            recommandItem.Content = item.NAME.Trim();
+                            recommandItem.Tag = item.ID.ToString();
+                            this.recommandNavGroup.Items.Add(recommandItem);
                         }
                     }
                 }
@@ -252,20 +252,20 @@ namespace withDHO {
                     
                     //선박스킬
                     skillStack.Children.Clear();
-                    TextBlock labelQ = new TextBlock();
-                    labelQ.Text = "선박스킬";
-                    labelQ.VerticalAlignment = VerticalAlignment.Center;
-                    labelQ.Margin = new Thickness(0, 0, 8, 0);
-                    labelQ.Foreground = new SolidColorBrush(System.Windows.Media.Colors.White);
-                    skillStack.Children.Add(labelQ);
+                    TextBlock skillLabel = new TextBlock();
+                    skillLabel.Text = "선박스킬";
+                    skillLabel.VerticalAlignment = VerticalAlignment.Center;
+                    skillLabel.Margin = new Thickness(0, 0, 8, 0);
+                    skillLabel.Foreground = new SolidColorBrush(System.Windows.Media.Colors.White);
+                    skillStack.Children.Add(skillLabel);
                     
                     foreach (var skill in MainWindow.GetSQLDC().JBSKILLS) {
                         if (skill.SHIPCODE == item.ID) {
-                            ImageFrame24 itemQ = new ImageFrame24();
-                            itemQ.Text = skill.NAME;
-                            itemQ.Fill = skill.IMAGEBRUSH;
-                            itemQ.Foreground = new SolidColorBrush(System.Windows.Media.Colors.Gray);
-                            skillStack.Children.Add(itemQ);
+                            ImageFrame24 skillFrame = new ImageFrame24();
+                            skillFrame.Text = skill.NAME;
+                            skillFrame.Fill = skill.IMAGEBRUSH;
+                            skillFrame.Foreground = new SolidColorBrush(System.Windows.Media.Colors.Gray);
+                            skillStack.Children.Add(skillFrame);
                         }
                     }
                     
@@ -282,19 +282,19 @@ namespace withDHO {
                     cargoControl.BaseValue = item.CABINSIZE + item.CANNONSIZE + item.CONTAINERSIZE;
                     
                     for (int i = 0; i < SHIPS.materials.Length; i++) {
-                        ListBoxEditItem itemQ = new ListBoxEditItem();
-                        itemQ.Content = SHIPS.materials[i];
-                        itemQ.Tag = (SHIPS.MATERIAL)(i);
-                        this.buildList.Items.Add(itemQ);
+                        ListBoxEditItem buildItem = new ListBoxEditItem();
+                        buildItem.Content = SHIPS.materials[i];
+                        buildItem.Tag = (SHIPS.MATERIAL)(i);
+                        this.buildList.Items.Add(buildItem);
                     }
                     
                     for (int i = item.GetBUILDTYPE().Length - 1; i >= 0; i--) {
                         BUILDINGTYPE type = new BUILDINGTYPE(item.GetBUILDTYPE()[i]);
                         if (type.type == 'S') {
-                            ListBoxEditItem itemQ = new ListBoxEditItem();
-                            itemQ.Content = string.Format("특수건조({0})", SHIPS.materials[type.material - 1]);
-                            itemQ.Tag = (SHIPS.MATERIAL)(type.material - 1);
-                            this.buildList.Items.Add(itemQ);
+                            ListBoxEditItem buildItem = new ListBoxEditItem();
+                            buildItem.Content = string.Format("특수건조({0})", SHIPS.materials[type.material - 1]);
+                            buildItem.Tag = (SHIPS.MATERIAL)(type.material - 1);
+                            this.buildList.Items.Add(buildItem);
                         }
                     }
                 }
