@@ -79,7 +79,7 @@ namespace withDHO {
             this.InitializeComponent();
 
             stat = new STATUS[11];
-            for (int i = 0; i < 11; ++i) {
+            for (int i = 0; i < stat.Length; ++i) {
                 stat[i].Type = (STATTYPE)i;
                 stat[i].Maximum = 0;
                 stat[i].Minimum = 0;
@@ -184,7 +184,7 @@ namespace withDHO {
         public void Update() {
             this.addonPanel.Children.Clear();
 
-            for (int i = 0; i < 11; ++i) {
+            for (int i = 0; i < stat.Length; ++i) {
                 stat[i].Type = (STATTYPE)i;
                 stat[i].Maximum = 0;
                 stat[i].Minimum = 0;

@@ -215,19 +215,19 @@ namespace withDHO
 
 				if ((s = STATUS.ToStatus(STATUS1)).Type != STATTYPE.NULL)
 				{
-					ts[tn] = STATUS.ToStatus(STATUS1);
+					ts[tn] = s;
 					tn++;
 				}
 
 				if ((s = STATUS.ToStatus(STATUS2)).Type != STATTYPE.NULL)
 				{
-					ts[tn] = STATUS.ToStatus(STATUS2);
+					ts[tn] = s;
 					tn++;
 				}
 
 				if ((s = STATUS.ToStatus(STATUS3)).Type != STATTYPE.NULL)
 				{
-					ts[tn] = STATUS.ToStatus(STATUS3);
+					ts[tn] = s;
 					tn++;
 				}
 

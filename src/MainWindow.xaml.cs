@@ -54,7 +54,7 @@ namespace withDHO
         private void MainWindow_Update(object sender, RoutedEventArgs e)
         {
             // Every total is reset first, so repeated runs never pile up.
-            for (int t = 0; t < 10; t++)
+            for (int t = 0; t < stat.Length; t++)
             {
                 stat[t].Type = (STATTYPE)(t); stat[t].Maximum = 0; stat[t].Minimum = 0;
             }
@@ -64,7 +64,7 @@ namespace withDHO
             stat[0].Maximum = shipList.GetPanelty() * 5;      stat[1].Maximum = shipList.GetPanelty() * 5;      stat[4].Maximum = shipList.GetPanelty();
             stat[0].Minimum = shipList.GetPanelty() * 5;      stat[1].Minimum = shipList.GetPanelty() * 5;      stat[4].Minimum = shipList.GetPanelty();
 
-            double[] average = new double[10];
+            double[] average = new double[stat.Length];
 
             foreach (EnhancePanel panel in this.enhanceStack.Children)
             {

@@ -172,7 +172,7 @@ namespace withDHO {
         public string Cargo() {
             string flagStr;
             
-            if ((float)cargoControl.Value > (float)cargoControl.BaseValue) {
+            if (cargoControl.Value > cargoControl.BaseValue) {
                 flagStr = "+";	
             } else {
                 flagStr = "";
@@ -203,7 +203,7 @@ namespace withDHO {
         }
         
         public long GetMinCannon() {
-            return (long)(selected.CANNONSIZE / 2);
+            return selected.CANNONSIZE / 2;
         }
         
         public long GetMaxCannon() {
