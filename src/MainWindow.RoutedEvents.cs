@@ -11,15 +11,15 @@ namespace withDHO
         /// the window's handlers.
         /// </summary>
         public static readonly RoutedEvent UpdateEvent = EventManager.RegisterRoutedEvent("Update",
-    RoutingStrategy.Bubble, typeof(RoutingStrategy), typeof(MainWindow));
+    RoutingStrategy.Bubble, typeof(RoutedEventHandler), typeof(MainWindow));
         public static readonly RoutedEvent JBClickEvent = EventManager.RegisterRoutedEvent("JBClick",
-            RoutingStrategy.Bubble, typeof(RoutingStrategy), typeof(MainWindow));
-        public static readonly RoutedEvent JBItemChangeEvent = EventManager.RegisterRoutedEvent("ItemChagne",
-            RoutingStrategy.Bubble, typeof(RoutingStrategy), typeof(MainWindow));
+            RoutingStrategy.Bubble, typeof(RoutedEventHandler), typeof(MainWindow));
+        public static readonly RoutedEvent JBItemChangeEvent = EventManager.RegisterRoutedEvent("JBItemChange",
+            RoutingStrategy.Bubble, typeof(RoutedEventHandler), typeof(MainWindow));
         public static readonly RoutedEvent JBItemDeleteEvent = EventManager.RegisterRoutedEvent("JBItemDelete",
-            RoutingStrategy.Bubble, typeof(RoutingStrategy), typeof(MainWindow));
+            RoutingStrategy.Bubble, typeof(RoutedEventHandler), typeof(MainWindow));
         public static readonly RoutedEvent ShipChangedEvent = EventManager.RegisterRoutedEvent("ShipChanged",
-            RoutingStrategy.Bubble, typeof(RoutingStrategy), typeof(MainWindow));
+            RoutingStrategy.Bubble, typeof(RoutedEventHandler), typeof(MainWindow));
         #endregion
     }
 }
