@@ -19,9 +19,9 @@ namespace withDHO
         public int Minimum { get; set; }
         public int Maximum { get; set; }
         /// <summary>
-        /// Chuyển chuỗi thành struct
+        /// Converts the string into the struct.
         /// </summary>
-        /// <param name="str">chuỗi cần chuyển</param>
+        /// <param name="str">the string to convert</param>
         public static STATUS ToStatus(string str)
         {
             STATUS result = new STATUS();

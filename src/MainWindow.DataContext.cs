@@ -12,5 +12,3 @@ namespace withDHO
         }
     }
 }
-
-// end of File

@@ -256,5 +256,3 @@ namespace withDHO
         }
     }
 }
-
-// end of File

@@ -6,9 +6,6 @@ using System.Data.SqlClient;
 using withDHO.Properties;
 using DevExpress.Xpf.Editors;
 
-#region using System.Reflection
-#endregion
-
 namespace withDHO
 {
     /// <summary>

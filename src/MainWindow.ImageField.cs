@@ -21,5 +21,3 @@ namespace withDHO
         };
     }
 }
-
-// end of File

@@ -41,5 +41,3 @@ namespace withDHO
         }
     }
 }
-
-// end of File

@@ -8,9 +8,6 @@ using withDHO.Properties;
 using DevExpress.Xpf.Editors;
 using System.IO;
 
-#region using System.Reflection
-#endregion
-
 namespace withDHO
 {
     /// <summary>
@@ -240,5 +237,3 @@ namespace withDHO
         }
     }
 }
-
-// end of File
