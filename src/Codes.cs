@@ -30,8 +30,8 @@ namespace withDHO
             // Upper-casing makes the two-letter code case-insensitive; no culture is given, so the
             // current culture applies.
             str = str.Trim().ToUpper();
-            string[] temp = str.Split('|'), temp2;
-            switch (temp[0])
+            string[] parts = str.Split('|'), bounds;
+            switch (parts[0])
             {
                     case "VE": result.Type = STATTYPE.VERTICALSAIL; break;
                     case "HO": result.Type = STATTYPE.HORIZONTALSAIL; break;
@@ -50,11 +50,11 @@ namespace withDHO
             }
             // A known code without '|' or without '~' throws IndexOutOfRangeException; non-numeric
             // bounds throw FormatException.
-            temp2 = temp[1].Split('~');
+            bounds = parts[1].Split('~');
             // int.Parse accepts the leading '+' that StringStat writes, so "+3~+5" reads back as 3
             // and 5.
-            result.Minimum = int.Parse(temp2[0]);
-            result.Maximum = int.Parse(temp2[1]);
+            result.Minimum = int.Parse(bounds[0]);
+            result.Maximum = int.Parse(bounds[1]);
             return result;
         }
         public static string ToString(STATUS stat)

@@ -38,18 +38,18 @@ namespace withDHO
         /// Copies all ten fields one by one, so later changes to either record do not affect the
         /// other. A null argument throws when the first field is read.
         /// </summary>
-        public Status(Status temp)
+        public Status(Status other)
         {
-            this.verticalsail = temp.verticalsail;
-            this.horizontalsail = temp.horizontalsail;
-            this.rowingpower = temp.rowingpower;
-            this.turnningspeed = temp.turnningspeed;
-            this.waveresist = temp.waveresist;
-            this.armour = temp.armour;
-            this.durability = temp.durability;
-            this.cabin = temp.cabin;
-            this.cannon = temp.cannon;
-            this.container = temp.container;
+            this.verticalsail = other.verticalsail;
+            this.horizontalsail = other.horizontalsail;
+            this.rowingpower = other.rowingpower;
+            this.turnningspeed = other.turnningspeed;
+            this.waveresist = other.waveresist;
+            this.armour = other.armour;
+            this.durability = other.durability;
+            this.cabin = other.cabin;
+            this.cannon = other.cannon;
+            this.container = other.container;
         }
 
         public string VerticalSail
